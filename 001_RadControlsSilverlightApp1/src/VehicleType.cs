@@ -1,0 +1,55 @@
+using System;
+using System.Collections.ObjectModel;
+namespace RadControlsSilverlightApp1
+{
+    public class VehicleType
+    {
+        private string m_Type;
+        private ObservableCollection<VehicleType> m_Items;
+        public VehicleType(string type, bool flag)
+        {
+            this.Type = type;
+            this.Items = new ObservableCollection<VehicleType>();
+            if (flag)
+            {
+                // With flag set, always adds ten children named from this type, e.g. "Car" gives
+                // "Car_0" through "Car_9".
+                for (int i = 0; i < 10; i++)
+                {
+                    this.Items.Add(new VehicleType(type + "_" + i.ToString()));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Leaves Items null, not empty, so children built here have no collection; code walking
+        /// the tree must check Items for null before enumerating.
+        /// </summary>
+        public VehicleType(string type)
+        {
+            this.Type = type;
+        }
+        public string Type
+        {
+            get
+            {
+                return m_Type;
+            }
+            set
+            {
+                m_Type = value;
+            }
+        }
+        public ObservableCollection<VehicleType> Items
+        {
+            get
+            {
+                return m_Items;
+            }
+            set
+            {
+                m_Items = value;
+            }
+        }
+    }
+}
