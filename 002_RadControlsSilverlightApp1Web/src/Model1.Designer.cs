@@ -4,8 +4,8 @@ namespace RadControlsSilverlightApp1.Web
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Microsoft.VisualStudio.ServiceModel.DomainServices.Intellisense;
@@ -39,7 +39,7 @@ namespace RadControlsSilverlightApp1.Web
         /// <summary>
         /// Initialize a new NORTHWNDEntities object.
         /// </summary>
-        public NORTHWNDEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public NORTHWNDEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "NORTHWNDEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
