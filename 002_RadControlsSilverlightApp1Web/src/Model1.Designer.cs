@@ -1,5 +1,12 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("NORTHWNDModel", "FK_Orders_Customers", "Customer", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(RadControlsSilverlightApp1.Web.Customer), "Order", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RadControlsSilverlightApp1.Web.Order), true)]
+
+#endregion
+
 namespace RadControlsSilverlightApp1.Web
 {
     using System;
