@@ -21,13 +21,10 @@ namespace RadControlsSilverlightApp1
             }
         }
 
-        /// <summary>
-        /// Leaves Items null, not empty, so children built here have no collection; code walking
-        /// the tree must check Items for null before enumerating.
-        /// </summary>
         public VehicleType(string type)
         {
             this.Type = type;
+            this.Items = new ObservableCollection<VehicleType>();
         }
         public string Type
         {
