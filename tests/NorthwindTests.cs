@@ -29,7 +29,7 @@ namespace Tests
                     context.AddToCustomers(Customer.CreateCustomer(id, "Company " + id));
                 }
                 context.SaveChanges();
-                context.ExecuteStoreCommand("INSERT INTO Orders (CustomerID, ShipCity) VALUES ({0}, 'Berlin'), ({1}, 'Paris')", Ids[0], Ids[1]);
+                context.ExecuteStoreCommand("INSERT INTO Orders (CustomerID, ShipCity) VALUES ({0}, {1}), ({2}, {3})", Ids[0], "Berlin", Ids[1], "Paris");
             }
         }
 
