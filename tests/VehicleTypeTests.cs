@@ -7,7 +7,7 @@ namespace Tests
     public class VehicleTypeTests
     {
         [Fact]
-        public void FlagGivesTenLeavesAndNoFlagNone()
+        public void AddChildrenGivesTenLeavesAndOtherwiseNone()
         {
             var car = new VehicleType("Car", true);
             Assert.Equal(Enumerable.Range(0, 10).Select(i => "Car_" + i), car.Items.Select(v => v.Type));

@@ -6,13 +6,13 @@ namespace RadControlsSilverlightApp1
     {
         private string m_Type;
         private ObservableCollection<VehicleType> m_Items;
-        public VehicleType(string type, bool flag)
+        public VehicleType(string type, bool addChildren)
         {
             this.Type = type;
             this.Items = new ObservableCollection<VehicleType>();
-            if (flag)
+            if (addChildren)
             {
-                // With flag set, always adds ten children named from this type, e.g. "Car" gives
+                // With addChildren set, always adds ten children named from this type, e.g. "Car" gives
                 // "Car_0" through "Car_9".
                 for (int i = 0; i < 10; i++)
                 {
