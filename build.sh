@@ -12,7 +12,7 @@ if ! mariadb-admin ping --silent 2>/dev/null; then
 fi
 # MySql.Data 6.9 cannot read the collation list of MariaDB 10.10 and later without this mode.
 mariadb -e "SET GLOBAL old_mode = 'NO_NULL_COLLATION_IDS'"
-mariadb < 002_RadControlsSilverlightApp1Web/NORTHWND.sql
+mariadb < RadControlsSilverlightApp1.Web/NORTHWND.sql
 mariadb -e "CREATE USER IF NOT EXISTS 'northwind'@'localhost' IDENTIFIED BY 'northwind'; GRANT ALL ON NORTHWND.* TO 'northwind'@'localhost'"
 dotnet build RadControlsSilverlightApp1.slnx
 dotnet test tests/Tests.csproj --no-build
